@@ -1,0 +1,97 @@
+namespace Base.Service.Client.Generated 
+{
+    using System.Web;
+    using Base.Business.Entities;
+    using Base.Business.Service;
+    using Base.Business.Service.Generated;
+    using Welravia.Library.Manager;
+    using Welravia.Library.Entities;
+    using Welravia.Library.Utils;
+    using Welravia.Library.Security;
+    using Welravia.Library.Business;
+    using Welravia.Web.Utils;
+	
+ 
+    public class CSCEditorLayoutTypeBase
+    {
+        internal static CSEditorLayoutType _service = new CSEditorLayoutType();
+        internal static CSCEditorLayoutTypeBase _instance = null;
+        public virtual CEEditorLayoutType Save(CEAppSettings appSettings, CEEditorLayoutType EditorLayoutType, string saveComment)
+        {
+            return (_service as CSEditorLayoutTypeBase).Save(CUtils.GetUser().AuthUserID, appSettings ,EditorLayoutType, saveComment, false);
+        }
+        public virtual CEEditorLayoutType Save(CEAppSettings appSettings, CEEditorLayoutType EditorLayoutType, string saveComment, bool deepSave)
+        {
+            return (_service as CSEditorLayoutTypeBase).Save(CUtils.GetUser().AuthUserID, appSettings, EditorLayoutType, saveComment, deepSave);
+        }
+        public virtual void Delete(CEAppSettings appSettings, CEEditorLayoutType EditorLayoutType)
+        {
+            (_service as CSEditorLayoutTypeBase).Delete(CUtils.GetUser().AuthUserID, appSettings, EditorLayoutType);
+        }
+        public void Delete(CEAppSettings appSettings, CEEditorLayoutTypes EditorLayoutTypes)
+        {
+            (_service as CSEditorLayoutTypeBase).Delete(CUtils.GetUser().AuthUserID, appSettings, EditorLayoutTypes);
+        }
+        public virtual CEEditorLayoutType GetByPrimaryKey(int LayoutType_ID)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetByPrimaryKey(CUtils.GetUser().AuthUserID, LayoutType_ID, false);
+        }
+        public virtual CEEditorLayoutType GetByPrimaryKey(int LayoutType_ID, bool Deep_Load)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetByPrimaryKey(CUtils.GetUser().AuthUserID, LayoutType_ID, Deep_Load);
+        }
+        public virtual CEEditorLayoutTypes GetByForeignKey()
+        {
+            return (_service as CSEditorLayoutTypeBase).GetByForeignKey(CUtils.GetUser().AuthUserID);
+        }
+        public virtual CEEditorLayoutTypes GetByForeignKey(enColEditorLayoutType SortColumn, bool SortAscending, int PageSize, int PageNum)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetByForeignKey(CUtils.GetUser().AuthUserID, SortColumn, SortAscending, PageSize, PageNum);
+        } 
+        public virtual CEEditorLayoutTypes GetSearchByForeignKey(string Keyword, int PageSize, int PageNum, enColEditorLayoutType SortColumn, bool SortAscending)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+        } 
+        public virtual CEEditorLayoutTypes GetAll()
+        {
+            return (_service as CSEditorLayoutTypeBase).GetAll(CUtils.GetUser().AuthUserID);
+        }
+        public virtual CEEditorLayoutTypes GetSearch(string Keyword, int PageSize, int PageNum)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+        }
+        public virtual CEEditorLayoutTypes GetSearchTop(string Keyword, int TopNum)
+        {
+            return (_service as CSEditorLayoutTypeBase).GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+        }
+        public CValidationResult Validate(CEEditorLayoutType EditorLayoutType)
+        {
+            return (_service as CSEditorLayoutTypeBase).Validate(CUtils.GetUser().AuthUserID, EditorLayoutType);
+        }
+        public virtual CEEditorLayoutType PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
+        {
+            return (_service as CSEditorLayoutTypeBase).PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings ,action);
+        }
+        public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
+        {
+            return (_service as CSEditorLayoutTypeBase).PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
+        }
+        public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
+        {
+            return (_service as CSEditorLayoutTypeBase).PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
+        }
+        public virtual CEEditorLayoutTypes PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
+        {
+            return (_service as CSEditorLayoutTypeBase).PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings ,action);
+        }
+        public static CSCEditorLayoutTypeBase Instance()
+        {
+          if (_instance == null)
+          {
+            _instance = new CSCEditorLayoutTypeBase();
+          }
+          return _instance;
+        }
+    }
+
+} // end of namespace Base.Service.Client.Generated
