@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Web.UI;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Net.Security;

@@ -1,5 +1,5 @@
 using System;
-using Dymaxium.Web.Utils;
+using Welravia.Web.Utils;
 using System.Web;
 
 namespace Base.Service.Client.Custom
@@ -29,12 +29,12 @@ namespace Base.Service.Client.Custom
 
 		public virtual T ExecuteSQL<T>(string SQL, Func<CSafeDataReader, T> PopulateFn)
 		{
-            return _service.ExecuteSQL<T>(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID, SQL, PopulateFn);
+            return _service.ExecuteSQL<T>(Welravia.Web.Utils.CUtils.GetUser().AuthUserID, SQL, PopulateFn);
 		}
 
 		public virtual T ExecuteParamSQL<T>(string SQL, string ParamSearch, string ParamFilterID, int SortColumn, bool SortAscending, int PageSize, int PageNum, ref int NumItems, Func<CSafeDataReader, T> PopulateFn)
 		{
-            return _service.ExecuteParamSQL<T>(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID, SQL, ParamSearch, ParamFilterID, SortColumn, SortAscending, PageSize, PageNum, ref NumItems, PopulateFn);
+            return _service.ExecuteParamSQL<T>(Welravia.Web.Utils.CUtils.GetUser().AuthUserID, SQL, ParamSearch, ParamFilterID, SortColumn, SortAscending, PageSize, PageNum, ref NumItems, PopulateFn);
 		}
 
         // Singleton Pattern

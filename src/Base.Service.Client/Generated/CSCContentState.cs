@@ -1,17 +1,12 @@
 using System.Data.SqlTypes;
-using Welravia.Business;
 using Welravia.Library;
 using Welravia.Library.Entities;
 using Welravia.Web.Utils;
-using Base.Application;
 using Base.Business.Service;
 using Base.Business.Service.Generated;
-using Base.Business.Entities.Custom;
 using Base.Business.Entities;
 
 using System.Web;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
 
 namespace Base.Service.Client.Generated
 {

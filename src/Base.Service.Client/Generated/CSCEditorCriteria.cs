@@ -1,4 +1,3 @@
-using Welravia.Library.DataAccess;
 using Welravia.Library.Entities;
 using Base.Business.Service;
 using Base.Business.Entities;

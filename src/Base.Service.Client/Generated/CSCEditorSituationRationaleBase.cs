@@ -1,10 +1,7 @@
 namespace Base.Service.Client.Generated
 {
 	using System.Data.SqlClient;
-	using WebApplication.Base;
 	using Welravia.Library.Entities;
-	using Welravia.Library.Business;
-	using Welravia.Library.Service;
 	using Welravia.Library;
 	using Welravia.Web.Utils;
 

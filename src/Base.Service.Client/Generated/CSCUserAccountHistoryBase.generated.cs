@@ -1,5 +1,6 @@
 using System.Web;
-using Dymaxium.Web.Utils;
+using Welravia.Web.Utils;
+using Base.Business.Entities;
 
 namespace Base.Service.Client.Generated
 {
@@ -42,7 +43,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
         public virtual Base.Business.Entities.CEUserAccountHistory Save(CEAppSettings appSettings, Base.Business.Entities.CEUserAccountHistory UserAccountHistory, string saveComment)
         {
-            return _service.Save(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory, saveComment, false);
+            return _service.Save(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory, saveComment, false);
         }
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
         public virtual Base.Business.Entities.CEUserAccountHistory Save(CEAppSettings appSettings, Base.Business.Entities.CEUserAccountHistory UserAccountHistory, string saveComment, bool deepSave)
         {
-            return _service.Save(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory, saveComment, deepSave);
+            return _service.Save(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory, saveComment, deepSave);
         }
 
         /// <summary>
@@ -67,7 +68,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
         public virtual void Delete(CEAppSettings appSettings, Base.Business.Entities.CEUserAccountHistory UserAccountHistory)
         {
-            _service.Delete(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory);
+            _service.Delete(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistory);
         }
 
         /// <summary>
@@ -78,7 +79,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public void Delete(CEAppSettings appSettings, Base.Business.Entities.CEUserAccountHistorys UserAccountHistorys)
         {
-           _service.Delete(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistorys);
+           _service.Delete(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, UserAccountHistorys);
         }
 
         /// <summary>
@@ -89,7 +90,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
         public virtual Base.Business.Entities.CEUserAccountHistory GetByPrimaryKey(int User_ID)
         {
-			return _service.GetByPrimaryKey(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID, User_ID, false);
+			return _service.GetByPrimaryKey(Welravia.Web.Utils.CUtils.GetUser().AuthUserID, User_ID, false);
 		}
 
 		/// <summary>
@@ -101,7 +102,7 @@ namespace Base.Service.Client.Generated
 		/// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
 		public virtual Base.Business.Entities.CEUserAccountHistory GetByPrimaryKey(int User_ID, bool Deep_Load)
 		{
-			return _service.GetByPrimaryKey(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID, User_ID, Deep_Load);
+			return _service.GetByPrimaryKey(Welravia.Web.Utils.CUtils.GetUser().AuthUserID, User_ID, Deep_Load);
 		}
 
         /// <summary>
@@ -112,7 +113,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetByForeignKey(int User_ID)
         {
-            return _service.GetByForeignKey(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,User_ID);
+            return _service.GetByForeignKey(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,User_ID);
         }
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetByForeignKey(int User_ID, Base.Business.Entities.enColUserAccountHistory SortColumn, bool SortAscending, int PageSize, int PageNum)
         {
-             return _service.GetByForeignKey(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,User_ID, SortColumn, SortAscending, PageSize, PageNum);
+             return _service.GetByForeignKey(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,User_ID, SortColumn, SortAscending, PageSize, PageNum);
         }
 
         /// <summary>
@@ -134,7 +135,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetSearchByForeignKey(int User_ID, string Keyword, int PageSize, int PageNum, Base.Business.Entities.enColUserAccountHistory SortColumn, bool SortAscending)
         {
-            return _service.GetSearchByForeignKey(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,User_ID,Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,User_ID,Keyword, PageSize, PageNum, SortColumn, SortAscending);
         }
 
         /// <summary>
@@ -144,7 +145,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetAll()
         {
-             return _service.GetAll(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID);
+             return _service.GetAll(Welravia.Web.Utils.CUtils.GetUser().AuthUserID);
         }
 
         /// <summary>
@@ -154,7 +155,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return _service.GetSearch(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,Keyword, PageSize, PageNum);
+            return _service.GetSearch(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,Keyword, PageSize, PageNum);
         }
 
         /// <summary>
@@ -166,7 +167,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistorys" />
         public virtual Base.Business.Entities.CEUserAccountHistorys GetSearchTop(string Keyword, int TopNum)
         {
-            return _service.GetSearchTop(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(Welravia.Web.Utils.CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
 
        /// <summary>
@@ -182,7 +183,7 @@ namespace Base.Service.Client.Generated
         /// <seealso cref="Base.Business.Entities.CEUserAccountHistory" />
 		public CValidationResult Validate(Base.Business.Entities.CEUserAccountHistory UserAccountHistory)
         {
-            return _service.Validate(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,UserAccountHistory);
+            return _service.Validate(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,UserAccountHistory);
         }
 
         /// <summary>
@@ -191,9 +192,9 @@ namespace Base.Service.Client.Generated
         /// <param name="appSettings"></param>
         /// <param name="action">The action.</param>
         /// <returns>The updated entity after performing the business specific action.</returns>
-        public virtual Base.Business.Entities.CEUserAccountHistory PerformActionSingle(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Base.Business.Entities.CEUserAccountHistory PerformActionSingle(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
-            return _service.PerformActionSingle(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
+            return _service.PerformActionSingle(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
         }
 
         /// <summary>
@@ -202,9 +203,9 @@ namespace Base.Service.Client.Generated
         /// <param name="appSettings"></param>
         /// <param name="action">The action to perform on the entity.</param>
         /// <returns>The updated entity after performing the business specific action.</returns>
-        public virtual Dymaxium.Library.Entities.CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Welravia.Library.Entities.CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
-            return _service.PerformActionSingleCustom(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
+            return _service.PerformActionSingleCustom(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
         }
 
         /// <summary>
@@ -213,9 +214,9 @@ namespace Base.Service.Client.Generated
         /// <param name="appSettings"></param>
         /// <param name="action">The action to perform on the entity.</param>
         /// <returns>The updated entity after performing the business specific action.</returns>
-        public virtual Dymaxium.Library.Entities.CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Welravia.Library.Entities.CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
-            return _service.PerformActionMultipleCustom(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
+            return _service.PerformActionMultipleCustom(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
         }
 
         /// <summary>
@@ -224,9 +225,9 @@ namespace Base.Service.Client.Generated
         /// <param name="appSettings"></param>
         /// <param name="action">The action to perform on the collection of entities.</param>
         /// <returns>The collection of updated entities after performing the business specific action.</returns>
-        public virtual Base.Business.Entities.CEUserAccountHistorys PerformActionMultiple(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Base.Business.Entities.CEUserAccountHistorys PerformActionMultiple(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
-            return _service.PerformActionMultiple(Dymaxium.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
+            return _service.PerformActionMultiple(Welravia.Web.Utils.CUtils.GetUser().AuthUserID,appSettings, action);
         }
 
         #endregion Generated Methods

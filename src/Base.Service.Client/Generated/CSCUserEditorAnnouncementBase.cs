@@ -1,16 +1,10 @@
 using System;
 using System.ServiceModel;
 using Welravia.Library;
-using Welravia.Library.Utils;
 using Welravia.Library.Entities;
-using Welravia.Library.Security.Cryptography;
-using Welravia.Library.WCF;
-using Welravia.Library.Settings;
-using Welravia.Library.Enums;
 using Base.Business.Entities;
 using Base.Business.Service;
 using Welravia.Web.Utils;
-using WebApplication.View_UserControls;
 
 namespace Base.Service.Client.Generated
 {

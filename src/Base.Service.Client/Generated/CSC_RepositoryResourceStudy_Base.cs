@@ -1,8 +1,7 @@
 #region Using Statements
 using System.Web;
-using System.Web.UI;
-using Dymaxium.Library;
-using Dymaxium.Web.Utils;
+using Welravia.Library;
+using Welravia.Web.Utils;
 using Base.Business.Entities;
 using Base.Service.Client;
 #endregion
@@ -82,23 +81,23 @@ namespace Base.Service.Client.Generated
             return _service.Validate(CUtils.GetUser().AuthUserID, RepositoryResourceStudy);
         }
 
-        public virtual CERepositoryResourceStudy PerformActionSingle(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual CERepositoryResourceStudy PerformActionSingle(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
             return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
-        public virtual Dymaxium.Library.Entities.CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Welravia.Library.Entities.CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
             return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
-        public virtual Dymaxium.Library.Entities.CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual Welravia.Library.Entities.CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
             return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
 
-        public virtual CERepositoryResourceStudys PerformActionMultiple(CEAppSettings appSettings, Dymaxium.Library.Entities.IServiceAction action)
+        public virtual CERepositoryResourceStudys PerformActionMultiple(CEAppSettings appSettings, Welravia.Library.Entities.IServiceAction action)
         {
             return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
         }

@@ -1,12 +1,10 @@
 using System.Xml.Serialization;
 using System.Web;
-using Dymaxium.Data;
-using Dymaxium.Data.CommandBuilders;
-using Dymaxium.Library.Entities;
+using Welravia.Library.Entities;
 using Base.Business.Entities;
 using Base.Business.Service;
 using Base.Service.Client;
-using Dymaxium.Web.Utils;
+using Welravia.Web.Utils;
 namespace Base.Service.Client.Generated
 {
 	public class CSCModelContentTypeBase

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using Welravia.Library;
 using Welravia.Web.Utils;
 using Base.Business.Entities;
-using Base.Service.Contract;
 using Base.Service.Client.Generated;
 
 // the base-client object we will use if not implementing anything special

@@ -5,8 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Security; 
 using System.Security.Cryptography; 
  
-using Welravia.Library.SQLServer;
-using Welravia.Web.Service;
 using Welravia.Web.Utils; 
 
 using Base.Business.Entities;

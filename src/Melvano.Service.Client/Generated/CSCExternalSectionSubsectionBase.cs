@@ -1,16 +1,10 @@
 namespace Base.Service.Client.Generated
 {
     using System.Data.Common;
-    using Dymaxium.Library.Entities;
-    using Dymaxium.Library.DataAccess;
+    using Welravia.Library.Entities;
     using System.ServiceModel;
-    using System.ServiceModel.Channels;
-    using Dymaxium.Web.Utils;
-    using Dymaxium.Web.Cache;
-    using Dymaxium.Web.Security;
-    using Dymaxium.Library.Cache;
+    using Welravia.Web.Utils;
     using Base.Business.Entities;
-    using Base.Business.Providers;
 
     public class CSCExternalSectionSubsectionBase
     {

@@ -5,13 +5,7 @@ namespace Base.Service.Client.Generated
 	using System;	
 	using Base.Business.Entities;
 	using Base.Business.Service;
-	using Base.Business.Facade;
-	using Base.Business.Rules.Generated;
 	using Welravia.Library.Entities;
-	using Welravia.Library.Exceptions;	
-	using Welravia.Library.General;
-	using Welravia.Library.Security.Generated;
-	using Welravia.Library.Search;
 	
 	/// <summary>
 	/// Provides client-side access to services for manipulating ClassificationPlatformRole entities (table cps_classification_platform_roles).

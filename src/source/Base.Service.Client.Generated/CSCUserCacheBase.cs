@@ -1,13 +1,9 @@
-using City.Common;
 using Base.Business.Entities;
 using Base.Business.Service;
 using Base.Business.Service.Generated;
-using Dymaxium.Library;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Factory;
-using Dymaxium.Library.Utility;
-using Dymaxium.Library.WCF;
-using Dymaxium.Web.Utils;
+using Welravia.Library;
+using Welravia.Library.Entities;
+using Welravia.Web.Utils;
 
 namespace Base.Service.Client.Generated
 {

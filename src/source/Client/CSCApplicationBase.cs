@@ -3,9 +3,7 @@ namespace Base.Service.Client
 	using System.Data.SqlClient;
 
 
-	using Welravia.Library.SQLServer;
 	using System.Runtime.Serialization.Formatters.Binary;
-	using Welravia.Web.Service;
 	using Welravia.Web.Utils;
 
 	using Base.Business.Entities;

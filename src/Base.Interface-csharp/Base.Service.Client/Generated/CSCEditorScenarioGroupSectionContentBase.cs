@@ -4,11 +4,7 @@ namespace Base.Service.Client.Generated
     using Base.Business.Entities;
     using Base.Business.Service;
     using Base.Business.Service.Generated;
-    using Welravia.Library.Manager;
     using Welravia.Library.Entities;
-    using Welravia.Library.Utils;
-    using Welravia.Library.Security;
-    using Welravia.Library.Business;
     using Welravia.Web.Utils;
 	
  

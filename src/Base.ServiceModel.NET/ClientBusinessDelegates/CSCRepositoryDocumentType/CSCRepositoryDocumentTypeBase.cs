@@ -1,4 +1,3 @@
-using Welravia.Library.Config;
 using Base.Business.Entities;
 using Welravia.Library.Entities;
 using Welravia.Web.Utils;

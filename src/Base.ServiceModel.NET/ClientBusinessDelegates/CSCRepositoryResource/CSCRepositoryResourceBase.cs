@@ -1,5 +1,4 @@
 using System;
-using Welravia.Library.Config;
 using Base.Business.Entities;
 using Welravia.Library.Entities;
 using Welravia.Web.Utils;

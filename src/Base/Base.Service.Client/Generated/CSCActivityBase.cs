@@ -1,10 +1,8 @@
 using System;
 using Base.Business.Service;
 using Base.Business.Entities;
-using Welravia.Web.Interop;
 using Welravia.Library.Entities;
 using Welravia.Web.Utils;
-using WebApplication.Base;
 
 namespace Base.Service.Client.Generated
 {

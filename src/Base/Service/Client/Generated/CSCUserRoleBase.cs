@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using Welravia.Library.Entities;
-using Welravia.Library.DAL;
 using Welravia.Web.Utils;
 using Base.Business.Entities;
 using Base.Business.Service;

@@ -1,21 +1,13 @@
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Configuration;
 
-using Dymaxium.Library;
-using Dymaxium.Library.Data;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Exceptions;
-using Dymaxium.Web.Application;
-using Dymaxium.Web.Entities;
-using Dymaxium.Web.Utils;
-using Dymaxium.Web.JSON;
+using Welravia.Library;
+using Welravia.Library.Entities;
+using Welravia.Web.Utils;
 
 using Base.Business.Entities;
 using Base.Business.Service;
-using WebApplication.Custom;
-using WebApplication.Base;
 
 
 

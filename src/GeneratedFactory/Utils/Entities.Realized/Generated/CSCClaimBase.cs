@@ -2,7 +2,6 @@
 using System;
 using System.Xml.Serialization;
 using Welravia.Library.Entities;
-using Welravia.Library.Core.Entities;
 using Base.Business.Service;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;

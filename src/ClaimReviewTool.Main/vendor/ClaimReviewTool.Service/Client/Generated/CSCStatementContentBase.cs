@@ -1,10 +1,7 @@
 using System.Data.Common;
-using System.Web.Services;
 
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using Welravia.Library;
 using Welravia.Library.Entities;
-using Welravia.Library.Persistence;
 using Welravia.Web.Utils;
 
 using Base.Business.Entities;

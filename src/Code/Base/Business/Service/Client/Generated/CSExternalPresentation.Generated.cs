@@ -1,12 +1,7 @@
 using System.Data.SqlClient;
 using Base.Business.Service;
 using Base.Business.Entities;
-using WebApplication.Base;
 using Welravia.Library.Entities;
-using Welravia.Library.Service;
-using Welravia.Library.Exceptions;
-using Welravia.Library.Logging.Model;
-using Welravia.Library.Security;
 using Welravia.Library;
 using Welravia.Web.Utils;
 

@@ -1,0 +1,6 @@
+namespace Base.Business.Service
+{
+    public class CSEditorScenarioGroupContent : Generated.CSEditorScenarioGroupContentBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Base.Business.Service
+{
+    public class CSExternalTokenType : Generated.CSExternalTokenTypeBase
+    {
+    }
+}

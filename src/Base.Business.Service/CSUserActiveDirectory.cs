@@ -1,0 +1,6 @@
+namespace Base.Business.Service
+{
+    public class CSUserActiveDirectory : Generated.CSUserActiveDirectoryBase
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using Base.Business.Entities;
+using Base.Business.Service.Generated;
+
+namespace Base.Business.Service
+{
+    public class CSValueMessageBadge : CSServiceBase<CEValueMessageBadge, CEValueMessageBadges, enColValueMessageBadge>
+    {
+        public virtual CEValueMessageBadge GetByPrimaryKey(int AuthUserID, int ValueMessage_ID, int Badge_ID, bool Deep_Load)
+        {
+            return GetByKey(ValueMessage_ID, Badge_ID);
+        }
+
+        public virtual CEValueMessageBadges GetByForeignKey(int AuthUserID, int ValueMessage_ID, int Badge_ID, int FilterEditorCriteriaID, int FilterAllCriteriaEditorGroupID)
+        {
+            return GetSearchByForeignKey(AuthUserID, ValueMessage_ID, Badge_ID, FilterEditorCriteriaID, FilterAllCriteriaEditorGroupID, null, 0, 0, default, true);
+        }
+
+        public virtual CEValueMessageBadges GetByForeignKey(int AuthUserID, int ValueMessage_ID, int Badge_ID, int FilterEditorCriteriaID, int FilterAllCriteriaEditorGroupID, enColValueMessageBadge SortColumn, bool SortAscending, int PageSize, int PageNum)
+        {
+            return GetSearchByForeignKey(AuthUserID, ValueMessage_ID, Badge_ID, FilterEditorCriteriaID, FilterAllCriteriaEditorGroupID, null, PageSize, PageNum, SortColumn, SortAscending);
+        }
+
+        public virtual CEValueMessageBadges GetSearchByForeignKey(int AuthUserID, int ValueMessage_ID, int Badge_ID, int FilterEditorCriteriaID, int FilterAllCriteriaEditorGroupID, string Keyword, int PageSize, int PageNum, enColValueMessageBadge SortColumn, bool SortAscending)
+        {
+            return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
+                Where("t.ValueMessage_ID = @v", ValueMessage_ID),
+                Where("t.Badge_ID = @v", Badge_ID),
+                Where("t.ValueMessage_ID IN (SELECT ValueMessage_ID FROM EditorCriteriaValueMessage WHERE EditorCriteria_ID = @v)", FilterEditorCriteriaID),
+                Where("t.ValueMessage_ID IN (SELECT cv.ValueMessage_ID FROM EditorCriteriaValueMessage cv JOIN EditorGroupCriteria gc ON gc.EditorCriteria_ID = cv.EditorCriteria_ID WHERE gc.EditorGroup_ID = @v)", FilterAllCriteriaEditorGroupID));
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Concurrent;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Microsoft.Data.Sqlite;
+using Welravia.Library.Entities;
+using Base.Business.Entities;
+
+namespace Base.Business.Service.Generated
+{
+    /// <summary>
+    /// The database. SQLite stands in for the original SQL Server; the connection string is the setting
+    /// BACKEND_DB (environment), by default "Data Source=Base.db". The first connection creates every entity's table.
+    /// </summary>
+    public static class CDatabase
+    {
+        private static readonly object _lock = new object();
+        private static bool _created;
+
+        public static SqliteConnection Open()
+        {
+            SqliteConnection connection = new SqliteConnection(Environment.GetEnvironmentVariable("BACKEND_DB") ?? "Data Source=Base.db");
+            connection.Open();
+            lock (_lock)
+            {
+                if (!_created)
+                {
+                    foreach (Type type in typeof(CEAppSettings).Assembly.GetTypes().Where(t => typeof(CEntityBase).IsAssignableFrom(t)))
+                    {
+                        CTable table = CTable.Of(type);
+                        if (table.Keys.Length == 0)
+                        {
+                            continue;
+                        }
+                        using SqliteCommand command = connection.CreateCommand();
+                        command.CommandText = table.CreateSql();
+                        command.ExecuteNonQuery();
+                    }
+                    _created = true;
+                }
+            }
+            return connection;
+        }
+    }
+
+    /// <summary>One entity's table: named as the entity without its CE prefix, one column per property.</summary>
+    public class CTable
+    {
+        private static readonly ConcurrentDictionary<Type, CTable> _tables = new ConcurrentDictionary<Type, CTable>();
+
+        public string Name { get; private set; }
+        public PropertyInfo[] Columns { get; private set; }
+        public PropertyInfo[] Keys { get; private set; }
+
+        /// <summary>A single int or long key is the row id, given by the database on the first save.</summary>
+        public bool IsRowId
+        {
+            get { return Keys.Length == 1 && (Keys[0].PropertyType == typeof(int) || Keys[0].PropertyType == typeof(long)); }
+        }
+
+        public static CTable Of(Type type)
+        {
+            return _tables.GetOrAdd(type, t =>
+            {
+                PropertyInfo[] columns = t.GetProperties().OrderBy(p => p.MetadataToken).ToArray();
+                return new CTable
+                {
+                    Name = t.Name.Substring(2),
+                    Columns = columns,
+                    Keys = columns.Where(p => p.IsDefined(typeof(KeyAttribute))).ToArray()
+                };
+            });
+        }
+
+        public string CreateSql()
+        {
+            StringBuilder sql = new StringBuilder("CREATE TABLE IF NOT EXISTS [" + Name + "] (");
+            sql.Append(string.Join(", ", Columns.Select(c => "[" + c.Name + "] " + SqlType(c.PropertyType) + (IsRowId && c == Keys[0] ? " PRIMARY KEY" : ""))));
+            if (!IsRowId)
+            {
+                sql.Append(", PRIMARY KEY (" + string.Join(", ", Keys.Select(k => "[" + k.Name + "]")) + ")");
+            }
+            return sql.Append(")").ToString();
+        }
+
+        public static object FromDb(object value, Type type)
+        {
+            return value == null || value is DBNull ? null : Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+        }
+
+        private static string SqlType(Type type)
+        {
+            Type underlying = Nullable.GetUnderlyingType(type) ?? type;
+            return underlying == typeof(int) || underlying == typeof(short) || underlying == typeof(long) ? "INTEGER" : "TEXT";
+        }
+    }
+}
