@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -27,6 +28,11 @@ namespace Base.Business.Service
                 Where("t.Component_ID = @v", Component_ID),
                 Where("t.LayoutType_ID = @v", LayoutType_ID),
                 Where("EXISTS (SELECT 1 FROM EditorGroup g JOIN ClassificationPlatform cp ON cp.ID = g.ClassificationPlatform_ID WHERE g.EditorGroup_ID = @v AND cp.Classification_ID = t.Classification_ID AND g.Component_ID = t.Component_ID)", FilterEditorGroupID));
+        }
+
+        public virtual CEClassificationLayoutContents SaveAll(int AuthUserID, CEAppSettings appSettings, CEClassificationLayoutContents ClassificationLayoutContents, string saveComment, DbTransaction transaction, bool deepSave)
+        {
+            return SaveAll(transaction, AuthUserID, ClassificationLayoutContents, saveComment);
         }
     }
 }

@@ -29,5 +29,12 @@ namespace Base.Business.Service
                 Where("t.EditorCriteria_ID IN (SELECT EditorCriteria_ID FROM EditorGroupCriteria WHERE EditorGroup_ID = @v)", FilterEditorGroupID),
                 Where("t.EditorForeignType_ID IN (SELECT EditorForeignType_ID FROM EditorGroupForeignPermission WHERE EditorGroup_ID = @v)", FilterPermissionEditorGroupID));
         }
+
+        /// <summary>The criteria, or null when FilterEditorGroupID is not 0 and is not linked to it.</summary>
+        public virtual CEEditorCriteria GetByPrimaryKeyForEditorGroup(int AuthUserID, int EditorCriteria_ID, int FilterEditorGroupID, bool Deep_Load)
+        {
+            bool isLinked = FilterEditorGroupID == 0 || new CSEditorGroupCriteria().GetByPrimaryKey(AuthUserID, FilterEditorGroupID, EditorCriteria_ID, false) != null;
+            return isLinked ? GetByKey(EditorCriteria_ID) : null;
+        }
     }
 }

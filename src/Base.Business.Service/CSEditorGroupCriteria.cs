@@ -1,3 +1,5 @@
+using System.Data.Common;
+using System.Linq;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -26,6 +28,16 @@ namespace Base.Business.Service
                 Where("t.EditorGroup_ID = @v", EditorGroup_ID),
                 Where("t.EditorCriteria_ID = @v", EditorCriteria_ID),
                 Where("t.EditorCriteria_ID IN (SELECT EditorCriteria_ID FROM EditorCriteria WHERE EditorForeignType_ID = @v)", FilterEditorForeignTypeID));
+        }
+
+        /// <summary>Numbers the criteria's SortOrder from 1 in the order given and saves each.</summary>
+        public virtual CEEditorGroupCriteria[] SaveReorder(int AuthUserID, CEAppSettings appSettings, CEEditorGroupCriteria[] EditorGroupCriteriaList, string saveComment, DbTransaction transaction)
+        {
+            for (int i = 0; i < EditorGroupCriteriaList.Length; i++)
+            {
+                EditorGroupCriteriaList[i].SortOrder = i + 1;
+            }
+            return SaveAll(transaction, AuthUserID, EditorGroupCriteriaList, saveComment).ToArray();
         }
     }
 }

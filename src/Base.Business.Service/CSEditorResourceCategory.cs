@@ -25,5 +25,10 @@ namespace Base.Business.Service
             return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
                 Where("t.Category_ID IN (SELECT Category_ID FROM EditorResourceCategoryComponent WHERE Component_ID = @v)", FilterCategoryComponentID));
         }
+
+        public virtual CEEditorResourceCategory GetByPrimaryKey(int AuthUserID, int Category_ID, bool Deep_Load, CEditorResourceCategoryLoadOption LoadOption)
+        {
+            return GetByKey(Category_ID);
+        }
     }
 }

@@ -26,5 +26,18 @@ namespace Base.Business.Service
                 Where("t.Classification_ID = @v", Classification_ID),
                 Where("t.ScenarioGroup_ID = @v", ScenarioGroup_ID));
         }
+
+        /// <summary>The situation, or null when Rationale_ID is not 0 and is not linked to it.</summary>
+        public virtual CEEditorSituation GetByPrimaryKey(int AuthUserID, int Situation_ID, int Rationale_ID, bool Deep_Load)
+        {
+            bool isLinked = Rationale_ID == 0 || new CSEditorSituationRationale().GetByPrimaryKey(AuthUserID, Situation_ID, Rationale_ID, false) != null;
+            return isLinked ? GetByKey(Situation_ID) : null;
+        }
+
+        /// <summary>A hash of the situations of the classification and scenario group, which changes with any of them.</summary>
+        public virtual string GetModificationKey(int AuthUserID, int ClassificationID, int ScenarioGroupID)
+        {
+            return CTable.Hash(GetByForeignKey(AuthUserID, ClassificationID, ScenarioGroupID));
+        }
     }
 }

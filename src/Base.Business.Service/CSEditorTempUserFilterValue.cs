@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -26,6 +27,34 @@ namespace Base.Business.Service
                 Where("t.User_ID = @v", User_ID),
                 Where("t.Filter_ID = @v", FilterID),
                 Where("t.Entity_Type_ID = @v", EntityTypeID));
+        }
+
+        /// <summary>
+        /// Saves the values as the signed-in user's under FilterID and EntityTypeID; with isCleanupPrevious, first deletes
+        /// the user's values under FilterID (only those of EntityTypeID when isCleanupRestrictEntityType).
+        /// </summary>
+        public virtual CEEditorTempUserFilterValues SaveAllByFilterEntityType(int AuthUserID, CEAppSettings appSettings, string FilterID, int EntityTypeID, CEEditorTempUserFilterValues List, bool isCleanupPrevious, bool isCleanupRestrictEntityType, DbTransaction transaction)
+        {
+            return Run(transaction, own =>
+            {
+                if (isCleanupPrevious)
+                {
+                    CFilter[] previous =
+                    {
+                        new CFilter { Sql = "t.Filter_ID = @v", Value = FilterID },
+                        new CFilter { Sql = "t.User_ID = @v", Value = AuthUserID },
+                        isCleanupRestrictEntityType ? new CFilter { Sql = "t.Entity_Type_ID = @v", Value = EntityTypeID } : null
+                    };
+                    Select(own, AuthUserID, previous, null, 0, 0).ForEach(value => Delete(own, value));
+                }
+                foreach (CEEditorTempUserFilterValue value in List)
+                {
+                    value.Filter_ID = FilterID;
+                    value.Entity_Type_ID = EntityTypeID;
+                    value.User_ID = AuthUserID;
+                }
+                return SaveAll(own, AuthUserID, List, null);
+            });
         }
     }
 }

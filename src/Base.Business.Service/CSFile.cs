@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -32,6 +33,11 @@ namespace Base.Business.Service
                     _ => "t.File_ID IN (SELECT File_ID FROM EditorCriteriaFile WHERE EditorCriteria_ID = @v UNION SELECT File_ID FROM ReferenceFile WHERE Statement_ID = @v UNION SELECT File_ID FROM ExternalFile WHERE Subsection_ID = @v)"
                 }, FilterBridgeFileItemID),
                 Where(IsExternalLinkSearch == 1 ? "t.ExternalLink = @v" : "t.ExternalMD5 = @v", SearchExternalMD5));
+        }
+
+        public virtual CEFiles SaveAll(int AuthUserID, CEAppSettings appSettings, CEFiles List, string saveComment, DbTransaction transaction)
+        {
+            return SaveAll(transaction, AuthUserID, List, saveComment);
         }
     }
 }

@@ -27,5 +27,12 @@ namespace Base.Business.Service
                 Where("instr(lower(t.Name), lower(@v)) > 0", Search),
                 Where("t.HasDevelopmentPlan = @v", HasDevelopmentPlan));
         }
+
+        /// <summary>The row, or null when CanAdmin is 0 and another user owns it.</summary>
+        public virtual CEKeyOpinionLeader GetByPrimaryKey(int AuthUserID, int KeyOpinionLeader_ID, bool Deep_Load, int CanAdmin)
+        {
+            CEKeyOpinionLeader KeyOpinionLeader = GetByKey(KeyOpinionLeader_ID);
+            return KeyOpinionLeader != null && CanAdmin == 0 && KeyOpinionLeader.Company_User_ID != null && KeyOpinionLeader.Company_User_ID != AuthUserID ? null : KeyOpinionLeader;
+        }
     }
 }

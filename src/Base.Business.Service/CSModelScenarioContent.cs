@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -28,6 +29,13 @@ namespace Base.Business.Service
                 Where("t.Name = @v", Name),
                 Where("t.User_ID = @v", UserID),
                 Where("t.Model_ID = @v", ModelID));
+        }
+
+        /// <summary>Saves each content as one of scenario ScenarioID.</summary>
+        public virtual CEModelScenarioContents SaveAll(int AuthUserID, CEAppSettings AppSettings, CEModelScenarioContents ModelScenarioContents, int ScenarioID, string SaveComment, DbTransaction transaction, bool DeepSave)
+        {
+            ModelScenarioContents.ForEach(content => content.Scenario_ID = ScenarioID);
+            return SaveAll(transaction, AuthUserID, ModelScenarioContents, SaveComment);
         }
     }
 }

@@ -25,5 +25,10 @@ namespace Base.Business.Service
             return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
                 Where("t.User_ID = @v", User_ID));
         }
+
+        public virtual CEOfflineSyncToken GetByPrimaryKey(int AuthUserID, CEAppSettings AppSettings, int Token_ID, bool Deep_Load)
+        {
+            return GetByKey(Token_ID);
+        }
     }
 }

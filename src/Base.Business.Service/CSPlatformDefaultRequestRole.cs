@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -25,6 +26,24 @@ namespace Base.Business.Service
             return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
                 Where("t.Platform_ID = @v", Platform_ID),
                 Where("t.Role_ID = @v", Role_ID));
+        }
+
+        /// <summary>Saves the row; isForceDistinctPlatform first deletes the other rows of its platform.</summary>
+        public virtual CEPlatformDefaultRequestRole Save(int AuthUserID, CEAppSettings appSettings, CEPlatformDefaultRequestRole PlatformDefaultRequestRole, string saveComment, DbTransaction transaction, bool deepSave, bool isForceDistinctPlatform)
+        {
+            return Run(transaction, own =>
+            {
+                if (isForceDistinctPlatform)
+                {
+                    CFilter[] others =
+                    {
+                        new CFilter { Sql = "t.Platform_ID = @v", Value = PlatformDefaultRequestRole.Platform_ID },
+                        new CFilter { Sql = "t.Role_ID <> @v", Value = PlatformDefaultRequestRole.Role_ID }
+                    };
+                    Select(own, AuthUserID, others, null, 0, 0).ForEach(other => Delete(own, other));
+                }
+                return Save(own, AuthUserID, PlatformDefaultRequestRole, saveComment);
+            });
         }
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Data.Common;
+using System;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -29,6 +32,41 @@ namespace Base.Business.Service
                 Where(IsExternalLinkSearch == 1 ? "t.File_ID IN (SELECT File_ID FROM File WHERE ExternalLink = @v)" : "t.File_ID IN (SELECT File_ID FROM File WHERE ExternalMD5 = @v)", SearchExternalMD5),
                 Where("t.Resource_ID <> @v", ExcludeResourceID),
                 Where("t.File_ID IN (SELECT File_ID FROM File WHERE instr(lower(FileName), lower(@v)) > 0)", SearchFileName));
+        }
+
+        private static readonly Type[] Links =
+        {
+            typeof(CERepositoryResourceActivity), typeof(CERepositoryResourceEvent), typeof(CERepositoryResourceKeyOpinionLeader), typeof(CERepositoryResourcePlatform),
+            typeof(CERepositoryResourceStatement), typeof(CERepositoryResourceStudy), typeof(CERepositoryResourceUserFavorite)
+        };
+
+        /// <summary>Deletes the resource; while link rows name it, throws unless IsForceDelete, which deletes the links first.</summary>
+        public virtual void Delete(int AuthUserID, CEAppSettings appSettings, CERepositoryResource RepositoryResource, DbTransaction transaction, bool IsForceDelete)
+        {
+            Run(transaction, own =>
+            {
+                foreach (Type link in Links)
+                {
+                    KeyValuePair<string, object>[] resource = { new KeyValuePair<string, object>("@Resource_ID", RepositoryResource.Resource_ID) };
+                    using DbCommand command = Command(own, (IsForceDelete ? "DELETE" : "SELECT COUNT(*)") + " FROM [" + CTable.Of(link).Name + "] WHERE Resource_ID = @Resource_ID", resource);
+                    if (IsForceDelete)
+                    {
+                        command.ExecuteNonQuery();
+                        _cache.TryRemove(link, out _);
+                    }
+                    else if (Convert.ToInt64(command.ExecuteScalar()) > 0)
+                    {
+                        throw new InvalidOperationException("Resource " + RepositoryResource.Resource_ID + " is still linked in " + CTable.Of(link).Name + ".");
+                    }
+                }
+                return Delete(own, RepositoryResource);
+            });
+        }
+
+        /// <summary>Whether the signed-in user owns the resource.</summary>
+        public virtual bool IsOwner(int AuthUserID, int ResourceID)
+        {
+            return GetByKey(ResourceID)?.User_ID == AuthUserID;
         }
     }
 }

@@ -25,5 +25,10 @@ namespace Base.Business.Service
             return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
                 Where("t.Statement_ID IN (SELECT Statement_ID FROM ValueMessageStatement WHERE ValueMessage_ID = @v)", ValueMessageID));
         }
+
+        public virtual CEStatement GetByPrimaryKey(int AuthUserID, int Statement_ID, bool Deep_Load, bool IsExportLoad)
+        {
+            return GetByKey(Statement_ID);
+        }
     }
 }

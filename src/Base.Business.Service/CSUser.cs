@@ -28,5 +28,13 @@ namespace Base.Business.Service
                 Where("t.Email = @v", Email),
                 Where("t.IsRequestAccessEmail = @v", IsRequestAccessEmail));
         }
+
+        /// <summary>The users with a scenario of ModelID (IsLocked 1: a locked one), holding RoleID when not 0.</summary>
+        public virtual CEUsers GetModelScenarioUsers(int AuthUserID, string ModelID, int IsLocked, int RoleID)
+        {
+            return Find(AuthUserID, null, default, true, 0, 0,
+                new CFilter { Sql = "t.User_ID IN (SELECT User_ID FROM ModelScenario WHERE Model_ID = @v" + (IsLocked == 1 ? " AND IsLocked = 1)" : ")"), Value = ModelID },
+                Where("t.User_ID IN (SELECT User_ID FROM UserRole WHERE Role_ID = @v)", RoleID));
+        }
     }
 }

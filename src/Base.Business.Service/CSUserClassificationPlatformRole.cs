@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -27,6 +28,23 @@ namespace Base.Business.Service
                 Where("t.Role_ID = @v", Role_ID),
                 Where("t.Classification_ID = @v", Classification_ID),
                 Where("t.Platform_ID = @v", Platform_ID));
+        }
+
+        /// <summary>Deletes the user's other roles on the row's classification and platform, then saves the row.</summary>
+        public virtual CEUserClassificationPlatformRole ReassignPlatformRole(int AuthUserID, CEAppSettings appSettings, CEUserClassificationPlatformRole UserClassificationPlatformRole, string saveComment, DbTransaction transaction)
+        {
+            return Run(transaction, own =>
+            {
+                CFilter[] others =
+                {
+                    new CFilter { Sql = "t.User_ID = @v", Value = UserClassificationPlatformRole.User_ID },
+                    new CFilter { Sql = "t.Classification_ID = @v", Value = UserClassificationPlatformRole.Classification_ID },
+                    new CFilter { Sql = "t.Platform_ID = @v", Value = UserClassificationPlatformRole.Platform_ID },
+                    new CFilter { Sql = "t.Role_ID <> @v", Value = UserClassificationPlatformRole.Role_ID }
+                };
+                Select(own, AuthUserID, others, null, 0, 0).ForEach(other => Delete(own, other));
+                return Save(own, AuthUserID, UserClassificationPlatformRole, saveComment);
+            });
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Base.Business.Entities;
 using Base.Business.Service.Generated;
 
@@ -31,6 +32,11 @@ namespace Base.Business.Service
                 Where("t.Statement_ID = @v", StatementID),
                 Where(IsValidateForeignKey == 1, "EXISTS (SELECT 1 FROM Content c WHERE c.Content_ID = t.Content_ID) AND EXISTS (SELECT 1 FROM ValueMessage v WHERE v.ValueMessage_ID = t.ValueMessage_ID) AND EXISTS (SELECT 1 FROM Statement s WHERE s.Statement_ID = t.Statement_ID)"),
                 Where("t.Content_ID IN (SELECT Content_ID FROM EditorGroupContent WHERE EditorGroup_ID = @v)", ContextParentEditorGroupID));
+        }
+
+        public virtual CEUserContentExports SaveAll(int AuthUserID, CEAppSettings appSettings, CEUserContentExports list, string saveComment, DbTransaction transaction)
+        {
+            return SaveAll(transaction, AuthUserID, list, saveComment);
         }
     }
 }

@@ -27,5 +27,12 @@ namespace Base.Business.Service
                 Where("t.ValueMessage_ID IN (SELECT Entity_ID FROM EditorGroupForeignPermission WHERE EditorGroup_ID = @v)", FilterPermissionEditorGroupID),
                 Where("t.ValueMessage_ID IN (SELECT cv.ValueMessage_ID FROM EditorCriteriaValueMessage cv JOIN EditorGroupCriteria gc ON gc.EditorCriteria_ID = cv.EditorCriteria_ID WHERE gc.EditorGroup_ID = @v)", FilterAllCriteriaEditorGroupID));
         }
+
+        /// <summary>The value message, or null when FilteredStatementID is not 0 and is not linked to it.</summary>
+        public virtual CEValueMessage GetByPrimaryKey(int AuthUserID, int ValueMessage_ID, int FilteredStatementID, bool Deep_Load)
+        {
+            bool isLinked = FilteredStatementID == 0 || new CSValueMessageStatement().GetByPrimaryKey(AuthUserID, ValueMessage_ID, FilteredStatementID, false) != null;
+            return isLinked ? GetByKey(ValueMessage_ID) : null;
+        }
     }
 }

@@ -45,39 +45,39 @@ namespace Base.Service.Client.Tests
         [Fact]
         public void FilterID_KeepsStudiesSavedUnderThatFilterForTheSignedInUser()
         {
-            CSCStudyUserBase.Instance().Save(Settings, new CEStudyUser { Study_ID = 404, User_ID = 405 }, "member");
-            CSCStudyUserBase.Instance().Save(Settings, new CEStudyUser { Study_ID = 406, User_ID = 405 }, "member");
-            CSCEditorTempUserFilterValueBase.Instance().Save(Settings, new CEEditorTempUserFilterValue { Filter_ID = "f404", User_ID = TestSetup.UserID, Entity_Type_ID = 1, Item_ID = 406 }, "filter");
-            CSCEditorTempUserFilterValueBase.Instance().Save(Settings, new CEEditorTempUserFilterValue { Filter_ID = "f404", User_ID = 2, Entity_Type_ID = 1, Item_ID = 404 }, "filter");
+            CSCStudyUser.Instance().Save(Settings, new CEStudyUser { Study_ID = 404, User_ID = 405 }, "member");
+            CSCStudyUser.Instance().Save(Settings, new CEStudyUser { Study_ID = 406, User_ID = 405 }, "member");
+            CSCEditorTempUserFilterValue.Instance().Save(Settings, new CEEditorTempUserFilterValue { Filter_ID = "f404", User_ID = TestSetup.UserID, Entity_Type_ID = 1, Item_ID = 406 }, "filter");
+            CSCEditorTempUserFilterValue.Instance().Save(Settings, new CEEditorTempUserFilterValue { Filter_ID = "f404", User_ID = 2, Entity_Type_ID = 1, Item_ID = 404 }, "filter");
 
-            Assert.Equal(new[] { 406 }, CSCStudyUserBase.Instance().GetByForeignKey(0, 405, "f404").Select(s => s.Study_ID));
-            Assert.Equal(2, CSCStudyUserBase.Instance().GetByForeignKey(0, 405, "").Count);
+            Assert.Equal(new[] { 406 }, CSCStudyUser.Instance().GetByForeignKey(0, 405, "f404").Select(s => s.Study_ID));
+            Assert.Equal(2, CSCStudyUser.Instance().GetByForeignKey(0, 405, "").Count);
         }
 
         [Fact]
         public void CanAdmin_ZeroKeepsRecordsTheUserOwns_OneKeepsAll()
         {
-            CEActivity activity = CSCActivityBase.Instance().Save(Settings, new CEActivity { Name = "Summit" }, "activity");
+            CEActivity activity = CSCActivity.Instance().Save(Settings, new CEActivity { Name = "Summit" }, "activity");
             foreach (int? owner in new int?[] { TestSetup.UserID, 2, null })
             {
-                CERepositoryResource resource = CSCRepositoryResourceBase.Instance().Save(Settings, new CERepositoryResource { User_ID = owner }, "resource");
-                CSCRepositoryResourceActivityBase.Instance().Save(Settings, new CERepositoryResourceActivity { Resource_ID = resource.Resource_ID, Activity_ID = activity.Activity_ID }, "link");
+                CERepositoryResource resource = CSCRepositoryResource.Instance().Save(Settings, new CERepositoryResource { User_ID = owner }, "resource");
+                CSCRepositoryResourceActivity.Instance().Save(Settings, new CERepositoryResourceActivity { Resource_ID = resource.Resource_ID, Activity_ID = activity.Activity_ID }, "link");
             }
 
-            Assert.Equal(2, CSCRepositoryResourceActivityBase.Instance().GetByForeignKey(0, activity.Activity_ID, 0, null, 0).Count);
-            Assert.Equal(3, CSCRepositoryResourceActivityBase.Instance().GetByForeignKey(0, activity.Activity_ID, 0, null, 1).Count);
+            Assert.Equal(2, CSCRepositoryResourceActivity.Instance().GetByForeignKey(0, activity.Activity_ID, 0, null, 0).Count);
+            Assert.Equal(3, CSCRepositoryResourceActivity.Instance().GetByForeignKey(0, activity.Activity_ID, 0, null, 1).Count);
         }
 
         [Fact]
         public void Search_OnALinkEntity_MatchesTheLinkedRecordsNames()
         {
-            CEKeyOpinionLeader leader = CSCKeyOpinionLeaderBase.Instance().Save(Settings, new CEKeyOpinionLeader { Name = "Dr Quill" }, "leader");
-            CEActivity activity = CSCActivityBase.Instance().Save(Settings, new CEActivity { Name = "Congress Xyw" }, "activity");
-            CSCKeyOpinionLeaderActivityBase.Instance().Save(Settings, new CEKeyOpinionLeaderActivity { KeyOpinionLeader_ID = leader.KeyOpinionLeader_ID, Activity_ID = activity.Activity_ID }, "link");
+            CEKeyOpinionLeader leader = CSCKeyOpinionLeader.Instance().Save(Settings, new CEKeyOpinionLeader { Name = "Dr Quill" }, "leader");
+            CEActivity activity = CSCActivity.Instance().Save(Settings, new CEActivity { Name = "Congress Xyw" }, "activity");
+            CSCKeyOpinionLeaderActivity.Instance().Save(Settings, new CEKeyOpinionLeaderActivity { KeyOpinionLeader_ID = leader.KeyOpinionLeader_ID, Activity_ID = activity.Activity_ID }, "link");
 
-            Assert.Single(CSCKeyOpinionLeaderActivityBase.Instance().GetByForeignKey(0, 0, "quill"));
-            Assert.Single(CSCKeyOpinionLeaderActivityBase.Instance().GetByForeignKey(0, activity.Activity_ID, "XYW"));
-            Assert.Empty(CSCKeyOpinionLeaderActivityBase.Instance().GetByForeignKey(0, activity.Activity_ID, "nobody"));
+            Assert.Single(CSCKeyOpinionLeaderActivity.Instance().GetByForeignKey(0, 0, "quill"));
+            Assert.Single(CSCKeyOpinionLeaderActivity.Instance().GetByForeignKey(0, activity.Activity_ID, "XYW"));
+            Assert.Empty(CSCKeyOpinionLeaderActivity.Instance().GetByForeignKey(0, activity.Activity_ID, "nobody"));
         }
     }
 }

@@ -113,12 +113,12 @@ namespace Base.Service.Client.Tests
         [Fact]
         public void Validate_FaultsEachMissingKeyOrForeignKey_ButNotANewRowId()
         {
-            Assert.True(CSCKeyOpinionLeaderCommentBase.Instance().Validate(new CEKeyOpinionLeaderComment { KeyOpinionLeader_ID = 1, User_ID = 1 }).IsValid);
+            Assert.True(CSCKeyOpinionLeaderComment.Instance().Validate(new CEKeyOpinionLeaderComment { KeyOpinionLeader_ID = 1, User_ID = 1 }).IsValid);
 
-            CValidationResult comment = CSCKeyOpinionLeaderCommentBase.Instance().Validate(new CEKeyOpinionLeaderComment { User_ID = 1 });
+            CValidationResult comment = CSCKeyOpinionLeaderComment.Instance().Validate(new CEKeyOpinionLeaderComment { User_ID = 1 });
             Assert.Equal(new[] { "KeyOpinionLeader_ID is required." }, comment.Messages);
             Assert.Equal(2, CSCUserRole.Instance().Validate(new CEUserRole()).Messages.Count);
-            Assert.True(CSCActivityBase.Instance().Validate(new CEActivity()).IsValid);
+            Assert.True(CSCActivity.Instance().Validate(new CEActivity()).IsValid);
         }
 
         [Fact]

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
 using Microsoft.Data.Sqlite;
 using Welravia.Library.Entities;
@@ -84,6 +86,17 @@ namespace Base.Business.Service.Generated
                 sql.Append(", PRIMARY KEY (" + string.Join(", ", Keys.Select(k => "[" + k.Name + "]")) + ")");
             }
             return sql.Append(")").ToString();
+        }
+
+        /// <summary>A hash (hex) of the rows' contents, which changes whenever a row is added, changed or deleted.</summary>
+        public static string Hash(IEnumerable<CEntityBase> rows)
+        {
+            StringBuilder contents = new StringBuilder();
+            foreach (CEntityBase row in rows)
+            {
+                contents.AppendLine(string.Join("\t", Of(row.GetType()).Columns.Select(c => Convert.ToString(c.GetValue(row), CultureInfo.InvariantCulture))));
+            }
+            return Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(contents.ToString())));
         }
 
         public static object FromDb(object value, Type type)

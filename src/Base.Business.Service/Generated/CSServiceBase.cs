@@ -156,6 +156,17 @@ namespace Base.Business.Service.Generated
             return command.ExecuteNonQuery() > 0;
         }
 
+        /// <summary>Saves each entity in one transaction, the caller's or its own, and returns the stored entities.</summary>
+        protected TList SaveAll(DbTransaction transaction, int AuthUserID, IEnumerable<TEntity> entities, string saveComment)
+        {
+            return Run(transaction, own =>
+            {
+                TList saved = new TList();
+                saved.AddRange(entities.Select(entity => Save(own, AuthUserID, entity, saveComment)));
+                return saved;
+            });
+        }
+
         /// <summary>The row with these key values, or null.</summary>
         protected TEntity GetByKey(params object[] keys)
         {
@@ -228,7 +239,7 @@ namespace Base.Business.Service.Generated
         /// </summary>
         protected TList Find(int AuthUserID, string Keyword, TCol SortColumn, bool SortAscending, int PageSize, int PageNum, params CFilter[] Filters)
         {
-            List<CFilter> filters = Filters.Where(f => f != null).ToList();
+            List<CFilter> filters = Filters.ToList();
             if (!string.IsNullOrEmpty(Keyword))
             {
                 string[] texts = Table.Columns.Where(c => c.PropertyType == typeof(string)).Select(c => "instr(lower(t.[" + c.Name + "]), lower(@v)) > 0").ToArray();
@@ -256,11 +267,12 @@ namespace Base.Business.Service.Generated
             return where.Count == 0 ? "" : " WHERE " + string.Join(" AND ", where);
         }
 
-        private static TList Select(DbTransaction transaction, int AuthUserID, List<CFilter> filters, string order, int PageSize, int PageNum)
+        /// <summary>The rows that match every filter that is on, ordered by the order given, then by key, and paged.</summary>
+        protected static TList Select(DbTransaction transaction, int AuthUserID, IEnumerable<CFilter> filters, string order, int PageSize, int PageNum)
         {
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("@uid", AuthUserID) };
             string sql = "SELECT " + string.Join(", ", Table.Columns.Select(c => "t.[" + c.Name + "]")) + " FROM [" + Table.Name + "] t"
-                + WhereSql(filters, parameters)
+                + WhereSql(filters.Where(f => f != null).ToList(), parameters)
                 + " ORDER BY " + string.Join(", ", new[] { order }.Where(o => o != null).Concat(Table.Keys.Select(k => "t.[" + k.Name + "]")));
             if (PageSize > 0)
             {
