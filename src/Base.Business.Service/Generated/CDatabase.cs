@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Text;
 using Microsoft.Data.Sqlite;
 using Welravia.Library.Entities;
+using Welravia.Web.Utils;
 using Base.Business.Entities;
 
 namespace Base.Business.Service.Generated
@@ -45,6 +46,26 @@ namespace Base.Business.Service.Generated
                 }
             }
             return connection;
+        }
+
+        /// <summary>Runs the SQL with its parameters and returns what populate makes of the rows.</summary>
+        public static T Execute<T>(string sql, IEnumerable<KeyValuePair<string, object>> parameters, Func<CSafeDataReader, T> populate)
+        {
+            using SqliteConnection connection = Open();
+            using SqliteCommand command = connection.CreateCommand();
+            command.CommandText = sql;
+            foreach (KeyValuePair<string, object> parameter in parameters)
+            {
+                command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+            }
+            using CSafeDataReader reader = new CSafeDataReader(command.ExecuteReader());
+            return populate(reader);
+        }
+
+        /// <summary>The LIMIT clause of page PageNum (from 1) of PageSize rows; none for PageSize 0.</summary>
+        public static string Paging(int PageSize, int PageNum)
+        {
+            return PageSize > 0 ? " LIMIT " + PageSize + " OFFSET " + (PageNum - 1) * PageSize : "";
         }
     }
 

@@ -273,11 +273,8 @@ namespace Base.Business.Service.Generated
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("@uid", AuthUserID) };
             string sql = "SELECT " + string.Join(", ", Table.Columns.Select(c => "t.[" + c.Name + "]")) + " FROM [" + Table.Name + "] t"
                 + WhereSql(filters.Where(f => f != null).ToList(), parameters)
-                + " ORDER BY " + string.Join(", ", new[] { order }.Where(o => o != null).Concat(Table.Keys.Select(k => "t.[" + k.Name + "]")));
-            if (PageSize > 0)
-            {
-                sql += " LIMIT " + PageSize + " OFFSET " + (PageNum - 1) * PageSize;
-            }
+                + " ORDER BY " + string.Join(", ", new[] { order }.Where(o => o != null).Concat(Table.Keys.Select(k => "t.[" + k.Name + "]")))
+                + CDatabase.Paging(PageSize, PageNum);
             TList list = new TList();
             using DbCommand command = Command(transaction, sql, parameters);
             using DbDataReader reader = command.ExecuteReader();
