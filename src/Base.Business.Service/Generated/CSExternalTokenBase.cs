@@ -24,7 +24,7 @@ namespace Base.Business.Service.Generated
             return Find(AuthUserID, Keyword, SortColumn, SortAscending, PageSize, PageNum,
                 Where("t.TokenType_ID = @v", TokenType_ID),
                 Where("t.Name = @v", Name),
-                Where("instr(lower(t.Name), lower(@v)) > 0 OR instr(lower(t.Name), lower(@v)) > 0", SearchCriteria));
+                Where("instr(lower(t.Name), lower(@v)) > 0", SearchCriteria));
         }
     }
 }

@@ -98,15 +98,12 @@ namespace Base.Business.Service.Generated
         protected TEntity Save(DbTransaction transaction, int AuthUserID, TEntity entity, string saveComment)
         {
             _cache.TryRemove(typeof(TEntity), out _);
-            PropertyInfo[] columns = Table.Columns;
-            if (Table.IsRowId && Convert.ToInt64(Table.Keys[0].GetValue(entity)) == 0)
-            {
-                columns = columns.Where(c => c != Table.Keys[0]).ToArray();
-            }
+            bool isNewRow = Table.IsRowId && Convert.ToInt64(Table.Keys[0].GetValue(entity)) == 0;
+            PropertyInfo[] columns = isNewRow ? Table.Columns.Where(c => c != Table.Keys[0]).ToArray() : Table.Columns;
             string sql = "INSERT INTO [" + Table.Name + "]" + (columns.Length == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", columns.Select(c => "[" + c.Name + "]"))
                 + ") VALUES (" + string.Join(", ", columns.Select(c => "@" + c.Name)) + ")");
             PropertyInfo[] values = columns.Except(Table.Keys).ToArray();
-            if (columns.Length == Table.Columns.Length)
+            if (!isNewRow)
             {
                 sql += " ON CONFLICT (" + string.Join(", ", Table.Keys.Select(k => "[" + k.Name + "]")) + ") DO "
                     + (values.Length == 0 ? "NOTHING" : "UPDATE SET " + string.Join(", ", values.Select(c => "[" + c.Name + "] = excluded.[" + c.Name + "]")));
@@ -115,7 +112,7 @@ namespace Base.Business.Service.Generated
             {
                 command.ExecuteNonQuery();
             }
-            if (columns.Length < Table.Columns.Length)
+            if (isNewRow)
             {
                 using DbCommand command = Command(transaction, "SELECT last_insert_rowid()", new KeyValuePair<string, object>[0]);
                 Table.Keys[0].SetValue(entity, CTable.FromDb(command.ExecuteScalar(), Table.Keys[0].PropertyType));
@@ -144,7 +141,11 @@ namespace Base.Business.Service.Generated
 
         public virtual void Delete(int AuthUserID, CEAppSettings appSettings, TList entities)
         {
-            Run(null, transaction => entities.Count(entity => Delete(transaction, entity)));
+            Run(null, transaction =>
+            {
+                entities.ForEach(entity => Delete(transaction, entity));
+                return entities.Count;
+            });
         }
 
         protected bool Delete(DbTransaction transaction, TEntity entity)
