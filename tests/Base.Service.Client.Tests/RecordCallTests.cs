@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Base.Business.Entities;
-using Base.Service.Client.Generated;
 using Microsoft.Data.Sqlite;
 using Welravia.Library.Entities;
 using Xunit;
