@@ -19,6 +19,10 @@ namespace Base.Business.Service
             ["Event"] = "User_ID"
         };
 
+        /// <summary>The user @uid's roles on each platform, joined to the active components of those roles.</summary>
+        internal const string EffectivePermissionsSql = "SELECT ur.Platform_ID, rc.Component_ID, ur.Role_ID FROM UserClassificationPlatformRole ur"
+            + " JOIN ClassificationPlatformRoleComponent rc ON rc.Role_ID = ur.Role_ID AND rc.IsActive = 1 WHERE ur.User_ID = @uid";
+
         private static readonly string[] FilterTypes = { "KeyOpinionLeader", "Activity", "Event", "Platform" };
 
         /// <summary>Whether SELECT SelectClause FROM FromStatement runs.</summary>
@@ -96,10 +100,8 @@ namespace Base.Business.Service
         /// <summary>The components that the user (by default the signed-in one) may use, by platform and role.</summary>
         public virtual CPlatformComponentUserRoleBases EffectiveUserPermissions(int AuthUserID, int? UserID)
         {
-            string sql = "SELECT ur.Platform_ID, rc.Component_ID, ur.Role_ID FROM UserClassificationPlatformRole ur"
-                + " JOIN ClassificationPlatformRoleComponent rc ON rc.Role_ID = ur.Role_ID AND rc.IsActive = 1"
-                + " WHERE ur.User_ID = @User_ID ORDER BY ur.Platform_ID, rc.Component_ID, ur.Role_ID";
-            return CDatabase.Execute(sql, new[] { new KeyValuePair<string, object>("@User_ID", UserID ?? AuthUserID) }, reader =>
+            string sql = EffectivePermissionsSql + " ORDER BY ur.Platform_ID, rc.Component_ID, ur.Role_ID";
+            return CDatabase.Execute(sql, new[] { new KeyValuePair<string, object>("@uid", UserID ?? AuthUserID) }, reader =>
             {
                 CPlatformComponentUserRoleBases permissions = new CPlatformComponentUserRoleBases();
                 while (reader.Read())

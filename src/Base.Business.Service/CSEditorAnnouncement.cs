@@ -33,7 +33,7 @@ namespace Base.Business.Service
                 Where(IsViewed == 1, "EXISTS (SELECT 1 FROM UserEditorAnnouncement u WHERE u.Announcement_ID = t.Announcement_ID AND u.User_ID = @uid)"),
                 IsFilterExpireDate == 1 ? Where("t.ExpireDate IS NULL OR t.ExpireDate > @v", DateTime.Now) : null,
                 Where("t.ClassificationPlatform_ID = @v OR t.ClassificationPlatform_ID IS NULL", FilterInclusiveClassificationPlatformID),
-                Where(IsFilterUserPermission == 1, "t.Component_ID IS NULL OR t.Component_ID IN (SELECT rc.Component_ID FROM UserClassificationPlatformRole ur JOIN ClassificationPlatformRoleComponent rc ON rc.Role_ID = ur.Role_ID AND rc.IsActive = 1 WHERE ur.User_ID = @uid)"));
+                Where(IsFilterUserPermission == 1, "t.Component_ID IS NULL OR t.Component_ID IN (SELECT Component_ID FROM (" + CSApplicationBase.EffectivePermissionsSql + "))"));
         }
     }
 }
