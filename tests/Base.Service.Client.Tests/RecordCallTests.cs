@@ -70,7 +70,7 @@ namespace Base.Service.Client.Tests
         }
 
         [Fact]
-        public void GetAll_IsCachedUntilTheNextSave()
+        public void GetAll_IsCachedUntilTheNextSave_AndGivesCopies()
         {
             CEContentState first = CSCContentState.Instance().Save(Settings, new CEContentState(), "state");
             int count = CSCContentState.Instance().GetAll().Count;
@@ -83,6 +83,8 @@ namespace Base.Service.Client.Tests
             }
 
             Assert.Equal(count, CSCContentState.Instance().GetAll().Count);
+            CSCContentState.Instance().GetAll().ForEach(state => state.ContentState_ID = 0);
+            Assert.DoesNotContain(CSCContentState.Instance().GetAll(), state => state.ContentState_ID == 0);
             CSCContentState.Instance().Save(Settings, first, "again");
             Assert.Equal(count + 1, CSCContentState.Instance().GetAll().Count);
         }

@@ -174,11 +174,17 @@ namespace Base.Business.Service.Generated
             return Run(null, transaction => Select(transaction, 0, KeyFilters(keys), null, 0, 0).FirstOrDefault());
         }
 
+        /// <summary>Copies of the cached rows, so that a caller's change to one reaches neither the cache nor another caller.</summary>
         public virtual TList GetAll(int AuthUserID)
         {
             TList all = (TList)_cache.GetOrAdd(typeof(TEntity), _ => Find(AuthUserID, null, default, true, 0, 0));
             TList copy = new TList();
-            copy.AddRange(all);
+            copy.AddRange(all.Select(entity =>
+            {
+                TEntity clone = new TEntity();
+                Array.ForEach(Table.Columns, column => column.SetValue(clone, column.GetValue(entity)));
+                return clone;
+            }));
             return copy;
         }
 
