@@ -222,7 +222,7 @@ namespace Base.Service.Client.Generated
         /// <returns>Singleton instance</returns>
         public static CSCBadgeBase Instance()
         {
-            if ((_instance == null))
+            if (_instance == null)
             {
                 _instance = new CSCBadgeBase();
             }

@@ -14,17 +14,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorCriteria Save(CEAppSettings appSettings, CEEditorCriteria EditorCriteria, string saveComment)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorCriteria, saveComment, false);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorCriteria, saveComment, false);
         }
 
         public virtual CEEditorCriteria Save(CEAppSettings appSettings, CEEditorCriteria EditorCriteria, string saveComment, bool deepSave)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorCriteria, saveComment, deepSave);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorCriteria, saveComment, deepSave);
         }
 
         public virtual void Delete(CEAppSettings appSettings, CEEditorCriteria EditorCriteria)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorCriteria);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorCriteria);
         }
 
         #endregion
@@ -33,7 +33,7 @@ namespace Base.Service.Client.Generated
 
         public void Delete(CEAppSettings appSettings, CEEditorCriterias EditorCriterias)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorCriterias);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorCriterias);
         }
 
         #endregion
@@ -42,12 +42,12 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorCriteria GetByPrimaryKey(int EditorCriteria_ID)
         {
-            return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorCriteria_ID, false);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorCriteria_ID, false);
         }
 
         public virtual CEEditorCriteria GetByPrimaryKey(int EditorCriteria_ID, bool Deep_Load)
         {
-             return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorCriteria_ID, Deep_Load);
+             return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorCriteria_ID, Deep_Load);
         }
 
         public virtual CEEditorCriterias GetByForeignKey(int EditorForeignType_ID
@@ -56,7 +56,7 @@ namespace Base.Service.Client.Generated
             , int FilterEditorGroupID
             , int FilterPermissionEditorGroupID)
         {
-            return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID);
         }
 
         public virtual CEEditorCriterias GetByForeignKey(int EditorForeignType_ID
@@ -69,7 +69,7 @@ namespace Base.Service.Client.Generated
             , int PageSize
             , int PageNum)
         {
-             return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID, SortColumn, SortAscending, PageSize, PageNum);
+             return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID, SortColumn, SortAscending, PageSize, PageNum);
         }
 
         public virtual CEEditorCriterias GetSearchByForeignKey(int EditorForeignType_ID
@@ -83,7 +83,7 @@ namespace Base.Service.Client.Generated
             , enColEditorCriteria SortColumn
             , bool SortAscending)
         {
-            return _service.GetSearchByForeignKey((int)CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, EditorForeignType_ID, Is_Editable, Can_Delete, FilterEditorGroupID, FilterPermissionEditorGroupID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
         }
 
         #endregion
@@ -92,17 +92,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorCriterias GetAll()
         {
-            return _service.GetAll((int)CUtils.GetUser().AuthUserID);
+            return _service.GetAll(CUtils.GetUser().AuthUserID);
         }
 
         public virtual CEEditorCriterias GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return _service.GetSearch((int)CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+            return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
         }
 
         public virtual CEEditorCriterias GetSearchTop(string Keyword, int TopNum)
         {
-            return _service.GetSearchTop((int)CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
 
 
@@ -121,22 +121,22 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorCriteria PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingle((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultipleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEEditorCriterias PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultiple((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         #endregion

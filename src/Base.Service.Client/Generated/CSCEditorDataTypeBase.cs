@@ -11,12 +11,12 @@
 
             public virtual CEEditorDataType Save(CEAppSettings appSettings, CEEditorDataType EditorDataType, string saveComment) 
 			{ 
-				return (CEEditorDataType)_service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorDataType, saveComment,false);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorDataType, saveComment,false);
 			}
 			
 			public virtual CEEditorDataType Save(CEAppSettings appSettings, CEEditorDataType EditorDataType, string saveComment, bool deepSave) 
 			{
-				return (CEEditorDataType)_service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorDataType, saveComment, deepSave);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorDataType, saveComment, deepSave);
 			}
 			
 			public virtual void Delete(CEAppSettings appSettings, CEEditorDataType EditorDataType) 
@@ -31,42 +31,42 @@
 			
 			public virtual CEEditorDataType GetByPrimaryKey(int EditorDataType_ID) 
 			{
-				return (CEEditorDataType)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorDataType_ID,false);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorDataType_ID,false);
 			}
 			
 			public virtual CEEditorDataType GetByPrimaryKey(int EditorDataType_ID, bool Deep_Load) 
 			{
-				return (CEEditorDataType)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Deep_Load);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Deep_Load);
 			}
 			
 			public virtual CEEditorDataTypes GetByForeignKey() 
 			{
-				return (CEEditorDataTypes)_service.GetByForeignKey(CUtils.GetUser().AuthUserID);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID);
 			}
 			
 			public virtual CEEditorDataTypes GetByForeignKey(enColEditorDataType SortColumn,bool SortAscending, int PageSize,int PageNum) 
 			{
-				return (CEEditorDataTypes)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, SortColumn, SortAscending, PageSize, PageNum);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, SortColumn, SortAscending, PageSize, PageNum);
 			}
 			
 			public virtual CEEditorDataTypes GetSearchByForeignKey(string Keyword, int PageSize, int PageNum, enColEditorDataType SortColumn, bool SortAscending) 
 			{
-				return (CEEditorDataTypes)_service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+				return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
 			}
 			
 			public virtual CEEditorDataTypes GetAll() 
 			{
-				return (CEEditorDataTypes)_service.GetAll(CUtils.GetUser().AuthUserID);
+				return _service.GetAll(CUtils.GetUser().AuthUserID);
 			}
 			
 			public virtual CEEditorDataTypes GetSearch(string Keyword, int PageSize, int PageNum) 
 			{
-				return (CEEditorDataTypes)_service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+				return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
 			}
 			
 			public virtual CEEditorDataTypes GetSearchTop(string Keyword, int TopNum) 
 			{
-				 return (CEEditorDataTypes)_service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+				 return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
 			}
 
             public CValidationResult Validate(CEEditorDataType EditorDataType)
@@ -76,22 +76,22 @@
             
             public virtual CEEditorDataType PerformActionSingle(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEEditorDataType)_service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
 			public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityBase)_service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityArrayReturn)_service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEEditorDataTypes PerformActionMultiple(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEEditorDataTypes)_service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
             public static CSCEditorDataTypeBase Instance()

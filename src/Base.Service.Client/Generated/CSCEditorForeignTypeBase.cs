@@ -14,17 +14,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorForeignType Save(CEAppSettings appSettings, CEEditorForeignType EditorForeignType, string saveComment)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorForeignType, saveComment, false);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorForeignType, saveComment, false);
         }
 
         public virtual CEEditorForeignType Save(CEAppSettings appSettings, CEEditorForeignType EditorForeignType, string saveComment, bool deepSave)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorForeignType, saveComment, deepSave);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorForeignType, saveComment, deepSave);
         }
 
         public virtual void Delete(CEAppSettings appSettings, CEEditorForeignType EditorForeignType)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorForeignType);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorForeignType);
         }
 
         #endregion
@@ -33,7 +33,7 @@ namespace Base.Service.Client.Generated
 
         public void Delete(CEAppSettings appSettings, CEEditorForeignTypes EditorForeignTypes)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorForeignTypes);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorForeignTypes);
         }
 
         #endregion
@@ -42,17 +42,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorForeignType GetByPrimaryKey(int EditorForeignType_ID)
         {
-            return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorForeignType_ID, false);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorForeignType_ID, false);
         }
 
         public virtual CEEditorForeignType GetByPrimaryKey(int EditorForeignType_ID, bool Deep_Load)
         {
-             return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorForeignType_ID, Deep_Load);
+             return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorForeignType_ID, Deep_Load);
         }
 
         public virtual CEEditorForeignTypes GetByForeignKey()
         {
-            return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID);
         }
 
         public virtual CEEditorForeignTypes GetByForeignKey(enColEditorForeignType SortColumn
@@ -60,7 +60,7 @@ namespace Base.Service.Client.Generated
             , int PageSize
             , int PageNum)
         {
-             return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, SortColumn, SortAscending, PageSize, PageNum);
+             return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, SortColumn, SortAscending, PageSize, PageNum);
         }
 
         public virtual CEEditorForeignTypes GetSearchByForeignKey(string Keyword
@@ -69,7 +69,7 @@ namespace Base.Service.Client.Generated
             , enColEditorForeignType SortColumn
             , bool SortAscending)
         {
-            return _service.GetSearchByForeignKey((int)CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
         }
 
         #endregion
@@ -78,17 +78,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorForeignTypes GetAll()
         {
-            return _service.GetAll((int)CUtils.GetUser().AuthUserID);
+            return _service.GetAll(CUtils.GetUser().AuthUserID);
         }
 
         public virtual CEEditorForeignTypes GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return _service.GetSearch((int)CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+            return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
         }
 
         public virtual CEEditorForeignTypes GetSearchTop(string Keyword, int TopNum)
         {
-            return _service.GetSearchTop((int)CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
 
 
@@ -107,22 +107,22 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorForeignType PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingle((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultipleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEEditorForeignTypes PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultiple((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         #endregion

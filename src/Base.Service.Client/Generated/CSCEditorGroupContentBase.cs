@@ -14,17 +14,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorGroupContent Save(CEAppSettings appSettings, CEEditorGroupContent EditorGroupContent, string saveComment)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent, saveComment, false);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent, saveComment, false);
         }
 
         public virtual CEEditorGroupContent Save(CEAppSettings appSettings, CEEditorGroupContent EditorGroupContent, string saveComment, bool deepSave)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent, saveComment, deepSave);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent, saveComment, deepSave);
         }
 
         public virtual void Delete(CEAppSettings appSettings, CEEditorGroupContent EditorGroupContent)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorGroupContent);
         }
 
         #endregion
@@ -33,7 +33,7 @@ namespace Base.Service.Client.Generated
 
         public void Delete(CEAppSettings appSettings, CEEditorGroupContents EditorGroupContents)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, EditorGroupContents);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorGroupContents);
         }
 
         #endregion
@@ -44,7 +44,7 @@ namespace Base.Service.Client.Generated
             , int Parent_Content_ID
             , int Content_ID)
         {
-            return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, false);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, false);
         }
 
         public virtual CEEditorGroupContent GetByPrimaryKey(int EditorGroup_ID
@@ -52,7 +52,7 @@ namespace Base.Service.Client.Generated
             , int Content_ID
             , bool Deep_Load)
         {
-             return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, Deep_Load);
+             return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, Deep_Load);
         }
 
         public virtual CEEditorGroupContents GetByForeignKey(int EditorGroup_ID
@@ -61,7 +61,7 @@ namespace Base.Service.Client.Generated
             , int ContentState_ID
             , int Filter_Content_Type_ID)
         {
-            return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID);
         }
 
         public virtual CEEditorGroupContents GetByForeignKey(int EditorGroup_ID
@@ -74,7 +74,7 @@ namespace Base.Service.Client.Generated
             , int PageSize
             , int PageNum)
         {
-             return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID, SortColumn, SortAscending, PageSize, PageNum);
+             return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID, SortColumn, SortAscending, PageSize, PageNum);
         }
 
         public virtual CEEditorGroupContents GetSearchByForeignKey(int EditorGroup_ID
@@ -88,7 +88,7 @@ namespace Base.Service.Client.Generated
             , enColEditorGroupContent SortColumn
             , bool SortAscending)
         {
-            return _service.GetSearchByForeignKey((int)CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, EditorGroup_ID, Parent_Content_ID, Content_ID, ContentState_ID, Filter_Content_Type_ID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
         }
 
         #endregion
@@ -97,17 +97,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorGroupContents GetAll()
         {
-            return _service.GetAll((int)CUtils.GetUser().AuthUserID);
+            return _service.GetAll(CUtils.GetUser().AuthUserID);
         }
 
         public virtual CEEditorGroupContents GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return _service.GetSearch((int)CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+            return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
         }
 
         public virtual CEEditorGroupContents GetSearchTop(string Keyword, int TopNum)
         {
-            return _service.GetSearchTop((int)CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
 
 
@@ -126,22 +126,22 @@ namespace Base.Service.Client.Generated
 
         public virtual CEEditorGroupContent PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingle((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultipleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEEditorGroupContents PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultiple((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         #endregion

@@ -14,71 +14,71 @@ namespace Base.Service.Client.Generated
         internal static CSCEditorScenarioGroupContentBase _instance = null;
         public virtual CEEditorScenarioGroupContent Save(CEAppSettings appSettings, CEEditorScenarioGroupContent EditorScenarioGroupContent, string saveComment)
         {
-            return (_service as CSEditorScenarioGroupContentBase).Save(CUtils.GetUser().AuthUserID, appSettings ,EditorScenarioGroupContent, saveComment, false);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings ,EditorScenarioGroupContent, saveComment, false);
         }
         public virtual CEEditorScenarioGroupContent Save(CEAppSettings appSettings, CEEditorScenarioGroupContent EditorScenarioGroupContent, string saveComment, bool deepSave)
         {
-            return (_service as CSEditorScenarioGroupContentBase).Save(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContent, saveComment, deepSave);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContent, saveComment, deepSave);
         }
         public virtual void Delete(CEAppSettings appSettings, CEEditorScenarioGroupContent EditorScenarioGroupContent)
         {
-            (_service as CSEditorScenarioGroupContentBase).Delete(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContent);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContent);
         }
         public void Delete(CEAppSettings appSettings, CEEditorScenarioGroupContents EditorScenarioGroupContents)
         {
-            (_service as CSEditorScenarioGroupContentBase).Delete(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContents);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, EditorScenarioGroupContents);
         }
         public virtual CEEditorScenarioGroupContent GetByPrimaryKey(int Classification_ID, int ScenarioGroup_ID)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetByPrimaryKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, false);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, false);
         }
         public virtual CEEditorScenarioGroupContent GetByPrimaryKey(int Classification_ID, int ScenarioGroup_ID, bool Deep_Load)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetByPrimaryKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, Deep_Load);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, Deep_Load);
         }
         public virtual CEEditorScenarioGroupContents GetByForeignKey(int Classification_ID, int ScenarioGroup_ID, int FilterEditorGroupID)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID);
         }
         public virtual CEEditorScenarioGroupContents GetByForeignKey(int Classification_ID, int ScenarioGroup_ID, int FilterEditorGroupID, enColEditorScenarioGroupContent SortColumn, bool SortAscending, int PageSize, int PageNum)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID, SortColumn, SortAscending, PageSize, PageNum);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID, SortColumn, SortAscending, PageSize, PageNum);
         } 
         public virtual CEEditorScenarioGroupContents GetSearchByForeignKey(int Classification_ID, int ScenarioGroup_ID, int FilterEditorGroupID, string Keyword, int PageSize, int PageNum, enColEditorScenarioGroupContent SortColumn, bool SortAscending)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Classification_ID, ScenarioGroup_ID, FilterEditorGroupID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
         } 
         public virtual CEEditorScenarioGroupContents GetAll()
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetAll(CUtils.GetUser().AuthUserID);
+            return _service.GetAll(CUtils.GetUser().AuthUserID);
         }
         public virtual CEEditorScenarioGroupContents GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+            return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
         }
         public virtual CEEditorScenarioGroupContents GetSearchTop(string Keyword, int TopNum)
         {
-            return (_service as CSEditorScenarioGroupContentBase).GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
         public CValidationResult Validate(CEEditorScenarioGroupContent EditorScenarioGroupContent)
         {
-            return (_service as CSEditorScenarioGroupContentBase).Validate(CUtils.GetUser().AuthUserID, EditorScenarioGroupContent);
+            return _service.Validate(CUtils.GetUser().AuthUserID, EditorScenarioGroupContent);
         }
         public virtual CEEditorScenarioGroupContent PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
         {
-            return (_service as CSEditorScenarioGroupContentBase).PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings ,action);
+            return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings ,action);
         }
         public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return (_service as CSEditorScenarioGroupContentBase).PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
+            return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
         }
         public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return (_service as CSEditorScenarioGroupContentBase).PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
+            return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings ,action);
         }
         public virtual CEEditorScenarioGroupContents PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
         {
-            return (_service as CSEditorScenarioGroupContentBase).PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings ,action);
+            return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings ,action);
         }
         public static CSCEditorScenarioGroupContentBase Instance()
         {

@@ -14,17 +14,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEFile Save(CEAppSettings appSettings, CEFile File, string saveComment)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, File, saveComment, false);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, File, saveComment, false);
         }
 
         public virtual CEFile Save(CEAppSettings appSettings, CEFile File, string saveComment, bool deepSave)
         {
-            return _service.Save((int)CUtils.GetUser().AuthUserID, appSettings, File, saveComment, deepSave);
+            return _service.Save(CUtils.GetUser().AuthUserID, appSettings, File, saveComment, deepSave);
         }
 
         public virtual void Delete(CEAppSettings appSettings, CEFile File)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, File);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, File);
         }
 
         #endregion
@@ -33,7 +33,7 @@ namespace Base.Service.Client.Generated
 
         public void Delete(CEAppSettings appSettings, CEFiles Files)
         {
-            _service.Delete((int)CUtils.GetUser().AuthUserID, appSettings, Files);
+            _service.Delete(CUtils.GetUser().AuthUserID, appSettings, Files);
         }
 
         #endregion
@@ -42,12 +42,12 @@ namespace Base.Service.Client.Generated
 
         public virtual CEFile GetByPrimaryKey(int File_ID)
         {
-            return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, File_ID, false);
+            return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, File_ID, false);
         }
 
         public virtual CEFile GetByPrimaryKey(int File_ID, bool Deep_Load)
         {
-             return _service.GetByPrimaryKey((int)CUtils.GetUser().AuthUserID, File_ID, Deep_Load);
+             return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, File_ID, Deep_Load);
         }
 
         public virtual CEFiles GetByForeignKey(int IsExternal
@@ -56,7 +56,7 @@ namespace Base.Service.Client.Generated
             , string SearchExternalMD5
             , int IsExternalLinkSearch)
         {
-            return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch);
+            return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch);
         }
 
         public virtual CEFiles GetByForeignKey(int IsExternal
@@ -69,7 +69,7 @@ namespace Base.Service.Client.Generated
             , int PageSize
             , int PageNum)
         {
-             return _service.GetByForeignKey((int)CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch, SortColumn, SortAscending, PageSize, PageNum);
+             return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch, SortColumn, SortAscending, PageSize, PageNum);
         }
 
         public virtual CEFiles GetSearchByForeignKey(int IsExternal
@@ -83,7 +83,7 @@ namespace Base.Service.Client.Generated
             , enColFile SortColumn
             , bool SortAscending)
         {
-            return _service.GetSearchByForeignKey((int)CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+            return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, IsExternal, FilterBridgeFileItemID, FilterBridgeTypeID, SearchExternalMD5, IsExternalLinkSearch, Keyword, PageSize, PageNum, SortColumn, SortAscending);
         }
 
         #endregion
@@ -92,17 +92,17 @@ namespace Base.Service.Client.Generated
 
         public virtual CEFiles GetAll()
         {
-            return _service.GetAll((int)CUtils.GetUser().AuthUserID);
+            return _service.GetAll(CUtils.GetUser().AuthUserID);
         }
 
         public virtual CEFiles GetSearch(string Keyword, int PageSize, int PageNum)
         {
-            return _service.GetSearch((int)CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+            return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
         }
 
         public virtual CEFiles GetSearchTop(string Keyword, int TopNum)
         {
-            return _service.GetSearchTop((int)CUtils.GetUser().AuthUserID, Keyword, TopNum);
+            return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
         }
 
 
@@ -121,22 +121,22 @@ namespace Base.Service.Client.Generated
 
         public virtual CEFile PerformActionSingle(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingle((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionSingleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultipleCustom((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         public virtual CEFiles PerformActionMultiple(CEAppSettings appSettings, IServiceAction action)
         {
-            return _service.PerformActionMultiple((int)CUtils.GetUser().AuthUserID, appSettings, action);
+            return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
         }
 
         #endregion

@@ -11,12 +11,12 @@
 
             public virtual CEStudyField Save(CEAppSettings appSettings, CEStudyField StudyField, string saveComment) 
 			{ 
-				return (CEStudyField)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyField, saveComment,false);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyField, saveComment,false);
 			}
 			
 			public virtual CEStudyField Save(CEAppSettings appSettings, CEStudyField StudyField, string saveComment, bool deepSave) 
 			{
-				return (CEStudyField)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyField, saveComment, deepSave);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyField, saveComment, deepSave);
 			}
 			
 			public virtual void Delete(CEAppSettings appSettings, CEStudyField StudyField) 
@@ -31,42 +31,42 @@
 			
 			public virtual CEStudyField GetByPrimaryKey(int Field_ID) 
 			{
-				return (CEStudyField)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Field_ID,false);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Field_ID,false);
 			}
 			
 			public virtual CEStudyField GetByPrimaryKey(int Field_ID, bool Deep_Load) 
 			{
-				return (CEStudyField)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Field_ID, Deep_Load);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Field_ID, Deep_Load);
 			}
 			
 			public virtual CEStudyFields GetByForeignKey(int EditorDataType_ID, string Name) 
 			{
-				return (CEStudyFields)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name);
 			}
 			
 			public virtual CEStudyFields GetByForeignKey(int EditorDataType_ID, string Name, enColStudyField SortColumn,bool SortAscending, int PageSize,int PageNum) 
 			{
-				return (CEStudyFields)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name, SortColumn, SortAscending, PageSize, PageNum);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name, SortColumn, SortAscending, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyFields GetSearchByForeignKey(int EditorDataType_ID, string Name, string Keyword, int PageSize, int PageNum, enColStudyField SortColumn, bool SortAscending) 
 			{
-				return (CEStudyFields)_service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+				return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, EditorDataType_ID, Name, Keyword, PageSize, PageNum, SortColumn, SortAscending);
 			}
 			
 			public virtual CEStudyFields GetAll() 
 			{
-				return (CEStudyFields)_service.GetAll(CUtils.GetUser().AuthUserID);
+				return _service.GetAll(CUtils.GetUser().AuthUserID);
 			}
 			
 			public virtual CEStudyFields GetSearch(string Keyword, int PageSize, int PageNum) 
 			{
-				return (CEStudyFields)_service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+				return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyFields GetSearchTop(string Keyword, int TopNum) 
 			{
-				 return (CEStudyFields)_service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+				 return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
 			}
 
             public CValidationResult Validate(CEStudyField StudyField)
@@ -76,22 +76,22 @@
             
             public virtual CEStudyField PerformActionSingle(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyField)_service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
 			public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityBase)_service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityArrayReturn)_service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEStudyFields PerformActionMultiple(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyFields)_service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
             public static CSCStudyFieldBase Instance()

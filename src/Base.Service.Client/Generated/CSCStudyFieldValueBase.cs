@@ -11,12 +11,12 @@
 
             public virtual CEStudyFieldValue Save(CEAppSettings appSettings, CEStudyFieldValue StudyFieldValue, string saveComment) 
 			{ 
-				return (CEStudyFieldValue)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyFieldValue, saveComment,false);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyFieldValue, saveComment,false);
 			}
 			
 			public virtual CEStudyFieldValue Save(CEAppSettings appSettings, CEStudyFieldValue StudyFieldValue, string saveComment, bool deepSave) 
 			{
-				return (CEStudyFieldValue)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyFieldValue, saveComment, deepSave);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyFieldValue, saveComment, deepSave);
 			}
 			
 			public virtual void Delete(CEAppSettings appSettings, CEStudyFieldValue StudyFieldValue) 
@@ -31,42 +31,42 @@
 			
 			public virtual CEStudyFieldValue GetByPrimaryKey(int Study_ID, int Field_ID) 
 			{
-				return (CEStudyFieldValue)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID,false);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID,false);
 			}
 			
 			public virtual CEStudyFieldValue GetByPrimaryKey(int Study_ID, int Field_ID, bool Deep_Load) 
 			{
-				return (CEStudyFieldValue)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, Deep_Load);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, Deep_Load);
 			}
 			
 			public virtual CEStudyFieldValues GetByForeignKey(int Study_ID, int Field_ID) 
 			{
-				return (CEStudyFieldValues)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID);
 			}
 			
 			public virtual CEStudyFieldValues GetByForeignKey(int Study_ID, int Field_ID, enColStudyFieldValue SortColumn,bool SortAscending, int PageSize,int PageNum) 
 			{
-				return (CEStudyFieldValues)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, SortColumn, SortAscending, PageSize, PageNum);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, SortColumn, SortAscending, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyFieldValues GetSearchByForeignKey(int Study_ID, int Field_ID, string Keyword, int PageSize, int PageNum, enColStudyFieldValue SortColumn, bool SortAscending) 
 			{
-				return (CEStudyFieldValues)_service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+				return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Field_ID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
 			}
 			
 			public virtual CEStudyFieldValues GetAll() 
 			{
-				return (CEStudyFieldValues)_service.GetAll(CUtils.GetUser().AuthUserID);
+				return _service.GetAll(CUtils.GetUser().AuthUserID);
 			}
 			
 			public virtual CEStudyFieldValues GetSearch(string Keyword, int PageSize, int PageNum) 
 			{
-				return (CEStudyFieldValues)_service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+				return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyFieldValues GetSearchTop(string Keyword, int TopNum) 
 			{
-				 return (CEStudyFieldValues)_service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+				 return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
 			}
 
             public CValidationResult Validate(CEStudyFieldValue StudyFieldValue)
@@ -76,22 +76,22 @@
             
             public virtual CEStudyFieldValue PerformActionSingle(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyFieldValue)_service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
 			public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityBase)_service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityArrayReturn)_service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEStudyFieldValues PerformActionMultiple(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyFieldValues)_service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
             public static CSCStudyFieldValueBase Instance()

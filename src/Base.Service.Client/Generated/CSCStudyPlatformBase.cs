@@ -11,12 +11,12 @@
 
             public virtual CEStudyPlatform Save(CEAppSettings appSettings, CEStudyPlatform StudyPlatform, string saveComment) 
 			{ 
-				return (CEStudyPlatform)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyPlatform, saveComment,false);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyPlatform, saveComment,false);
 			}
 			
 			public virtual CEStudyPlatform Save(CEAppSettings appSettings, CEStudyPlatform StudyPlatform, string saveComment, bool deepSave) 
 			{
-				return (CEStudyPlatform)_service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyPlatform, saveComment, deepSave);
+				return _service.Save(CUtils.GetUser().AuthUserID, appSettings, StudyPlatform, saveComment, deepSave);
 			}
 			
 			public virtual void Delete(CEAppSettings appSettings, CEStudyPlatform StudyPlatform) 
@@ -31,42 +31,42 @@
 			
 			public virtual CEStudyPlatform GetByPrimaryKey(int Study_ID, int Platform_ID) 
 			{
-				return (CEStudyPlatform)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID,false);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID,false);
 			}
 			
 			public virtual CEStudyPlatform GetByPrimaryKey(int Study_ID, int Platform_ID, bool Deep_Load) 
 			{
-				return (CEStudyPlatform)_service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, Deep_Load);
+				return _service.GetByPrimaryKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, Deep_Load);
 			}
 			
 			public virtual CEStudyPlatforms GetByForeignKey(int Study_ID, int Platform_ID, string FilterID) 
 			{
-				return (CEStudyPlatforms)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID);
 			}
 			
 			public virtual CEStudyPlatforms GetByForeignKey(int Study_ID, int Platform_ID, string FilterID, enColStudyPlatform SortColumn,bool SortAscending, int PageSize,int PageNum) 
 			{
-				return (CEStudyPlatforms)_service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID, SortColumn, SortAscending, PageSize, PageNum);
+				return _service.GetByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID, SortColumn, SortAscending, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyPlatforms GetSearchByForeignKey(int Study_ID, int Platform_ID, string FilterID, string Keyword, int PageSize, int PageNum, enColStudyPlatform SortColumn, bool SortAscending) 
 			{
-				return (CEStudyPlatforms)_service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
+				return _service.GetSearchByForeignKey(CUtils.GetUser().AuthUserID, Study_ID, Platform_ID, FilterID, Keyword, PageSize, PageNum, SortColumn, SortAscending);
 			}
 			
 			public virtual CEStudyPlatforms GetAll() 
 			{
-				return (CEStudyPlatforms)_service.GetAll(CUtils.GetUser().AuthUserID);
+				return _service.GetAll(CUtils.GetUser().AuthUserID);
 			}
 			
 			public virtual CEStudyPlatforms GetSearch(string Keyword, int PageSize, int PageNum) 
 			{
-				return (CEStudyPlatforms)_service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
+				return _service.GetSearch(CUtils.GetUser().AuthUserID, Keyword, PageSize, PageNum);
 			}
 			
 			public virtual CEStudyPlatforms GetSearchTop(string Keyword, int TopNum) 
 			{
-				 return (CEStudyPlatforms)_service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
+				 return _service.GetSearchTop(CUtils.GetUser().AuthUserID, Keyword, TopNum);
 			}
 
             public CValidationResult Validate(CEStudyPlatform StudyPlatform)
@@ -76,22 +76,22 @@
             
             public virtual CEStudyPlatform PerformActionSingle(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyPlatform)_service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionSingle(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
 			public virtual CEntityBase PerformActionSingleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityBase)_service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionSingleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEntityArrayReturn PerformActionMultipleCustom(CEAppSettings appSettings, IServiceAction action) 
 			{
-			    return (CEntityArrayReturn)_service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
+			    return _service.PerformActionMultipleCustom(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
 			
 			public virtual CEStudyPlatforms PerformActionMultiple(CEAppSettings appSettings, IServiceAction action) 
 			{
-				return (CEStudyPlatforms)_service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
+				return _service.PerformActionMultiple(CUtils.GetUser().AuthUserID, appSettings, action);
 			}
             
             public static CSCStudyPlatformBase Instance()

@@ -231,7 +231,7 @@ namespace Base.Service.Client.Generated
         /// <returns>Singleton instance</returns>
         public static CSCValueMessageStatementBase Instance()
         {
-            if ((_instance == null))
+            if (_instance == null)
             {
                 _instance = new CSCValueMessageStatementBase();
             }
