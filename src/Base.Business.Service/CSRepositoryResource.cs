@@ -52,7 +52,7 @@ namespace Base.Business.Service
                     if (IsForceDelete)
                     {
                         command.ExecuteNonQuery();
-                        _cache.TryRemove(link, out _);
+                        Forget(own, link);
                     }
                     else if (Convert.ToInt64(command.ExecuteScalar()) > 0)
                     {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Welravia.Library.Entities;
 using Base.Business.Entities;
 
@@ -20,11 +21,19 @@ namespace Base.Business.Service.Generated
     public abstract class CSServiceBase
     {
         protected static readonly ConcurrentDictionary<Type, object> _cache = new ConcurrentDictionary<Type, object>();
+        private static readonly ConditionalWeakTable<DbTransaction, ConcurrentBag<Type>> _changed = new ConditionalWeakTable<DbTransaction, ConcurrentBag<Type>>();
 
         /// <summary>Empties every service's GetAll cache.</summary>
         public static void ClearCache()
         {
             _cache.Clear();
+        }
+
+        /// <summary>Drops the type's cached rows now and again when the transaction that changes them commits.</summary>
+        protected static void Forget(DbTransaction transaction, Type type)
+        {
+            _cache.TryRemove(type, out _);
+            _changed.GetOrCreateValue(transaction).Add(type);
         }
 
         /// <summary>Runs the work in the caller's transaction, or in one of its own that it commits.</summary>
@@ -38,6 +47,13 @@ namespace Base.Business.Service.Generated
             using DbTransaction own = connection.BeginTransaction();
             T result = work(own);
             own.Commit();
+            if (_changed.TryGetValue(own, out ConcurrentBag<Type> changed))
+            {
+                foreach (Type type in changed)
+                {
+                    _cache.TryRemove(type, out _);
+                }
+            }
             return result;
         }
 
@@ -97,7 +113,7 @@ namespace Base.Business.Service.Generated
         /// <summary>Inserts the entity, or updates it by key, and writes its Archive row.</summary>
         protected TEntity Save(DbTransaction transaction, int AuthUserID, TEntity entity, string saveComment)
         {
-            _cache.TryRemove(typeof(TEntity), out _);
+            Forget(transaction, typeof(TEntity));
             bool isNewRow = Table.IsRowId && Convert.ToInt64(Table.Keys[0].GetValue(entity)) == 0;
             PropertyInfo[] columns = isNewRow ? Table.Columns.Where(c => c != Table.Keys[0]).ToArray() : Table.Columns;
             string sql = "INSERT INTO [" + Table.Name + "]" + (columns.Length == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", columns.Select(c => "[" + c.Name + "]"))
@@ -130,7 +146,7 @@ namespace Base.Business.Service.Generated
             {
                 command.ExecuteNonQuery();
             }
-            _cache.TryRemove(typeof(CEArchive), out _);
+            Forget(transaction, typeof(CEArchive));
             return Select(transaction, 0, KeyFilters(keys), null, 0, 0).FirstOrDefault();
         }
 
@@ -150,7 +166,7 @@ namespace Base.Business.Service.Generated
 
         protected bool Delete(DbTransaction transaction, TEntity entity)
         {
-            _cache.TryRemove(typeof(TEntity), out _);
+            Forget(transaction, typeof(TEntity));
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
             string where = WhereSql(KeyFilters(Table.Keys.Select(k => k.GetValue(entity)).ToArray()), parameters);
             using DbCommand command = Command(transaction, "DELETE FROM [" + Table.Name + "] AS t" + where, parameters);
